@@ -1,0 +1,5 @@
+// A licensed module, as IModuleComponentServices.SelectAllModuleByLicenseKey takes them.
+namespace Communication.Module
+{
+    public interface IModule { }
+}

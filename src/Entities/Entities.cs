@@ -1,0 +1,57 @@
+// The clinic's domain entities that the service contracts name; the contracts read no member of them.
+namespace Entities
+{
+    public class Access_LevelEntity { }
+    public class Act_MaterialsEntity { }
+    public class AdditionalMaterialEntity { }
+    public class AdditionalPayrollEntity { }
+    public class Additional_User_PermissionEntity { }
+    public class AppointmentEntity { }
+    public class ChairEntity { }
+    public class ClinicalRecordEntity { }
+    public class CommonDebtEntity { }
+    public class ConfigurationEntity { }
+    public class DiagnosisEntity { }
+    public class DistrictEntity { }
+    public class EmployeeEntity { }
+    public class ExaminationEntity { }
+    public class Examination_ActEntity { }
+    public class Examination_PaymentEntity { }
+    public class ExamineTypeEntity { }
+    public class ExamineType_ParamActEntity { }
+    public class ExpenseLaboEntity { }
+    public class ExpenseOtherEntity { }
+    public class FunctionEntity { }
+    public class GroupEntity { }
+    public class Group_PermissionEntity { }
+    public class InsuranceBranchEntity { }
+    public class LogEntity { }
+    public class MaterialsEntity { }
+    public class MedicineEntity { }
+    public class ModuleEntity { }
+    public class NationalEntity { }
+    public class OtherReceiving_SpendingEntity { }
+    public class ParamActEntity { }
+    public class ParamAct_MaterialsEntity { }
+    public class ParamPrescriptionEntity { }
+    public class ParamPrescription_MedicineEntity { }
+    public class PatientEntity { }
+    public class Patient_ClinicalRecordEntity { }
+    public class PaymentRecordEntity { }
+    public class Payment_ExaminationActEntity { }
+    public class PayrollEntity { }
+    public class PrescriptionEntity { }
+    public class Prescription_DetailEntity { }
+    public class ProfessionEntity { }
+    public class ProvinceEntity { }
+    public class Receipt_ExpenseEntity { }
+    public class ReceiveOtherEntity { }
+    public class RecommendedResourcesEntity { }
+    public class RelativeParamActeEntity { }
+    public class SalaryEntity { }
+    public class SubtractPayrollEntity { }
+    public class SupplierEntity { }
+    public class Supplier_MaterialsEntity { }
+    public class TypeActionEntity { }
+    public class UserEntity { }
+}
