@@ -49,6 +49,8 @@ namespace ISevicesLib.Tests
         {
             var info = new ConnectInfo();
 
+            // a failed first init keeps no factory, so a retry with good settings initialises
+            Assert.False(AbstractServiceFactory.InitServices(null, FactoryType, AssemblyName));
             Assert.True(AbstractServiceFactory.InitServices(info, FactoryType, AssemblyName));
             var factory = Assert.IsType<CallerFactory>(AbstractServiceFactory.getServiceFactory());
             Assert.Same(info, factory.Connected);
@@ -76,6 +78,7 @@ namespace ISevicesLib.Tests
             AbstractServiceFactory.ServicesFactoryType = FactoryType;
             AbstractServiceFactory.ServicesAssemblyName = AssemblyName;
 
+            Assert.False(AbstractServiceFactory.CheckConnection(null));
             Assert.True(AbstractServiceFactory.CheckConnection(info));
             var factory = Assert.IsType<CallerFactory>(AbstractServiceFactory.getServiceFactory());
             Assert.Same(info, factory.Connected);

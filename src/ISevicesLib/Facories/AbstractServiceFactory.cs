@@ -63,7 +63,9 @@ namespace ISevicesLib.Factories
                 }
                 System.Runtime.Remoting.ObjectHandle h = System.Activator.CreateInstance(ServicesAssemblyName, ServicesFactoryType);
                 handle = (AbstractServiceFactory)h.Unwrap();
-                return handle.InitDaoFactory(connectinfo);
+                if (handle.InitDaoFactory(connectinfo)) return true;
+                handle = null;
+                return false;
             }
             else return false;
         }
@@ -78,7 +80,9 @@ namespace ISevicesLib.Factories
                 }
                 System.Runtime.Remoting.ObjectHandle h = System.Activator.CreateInstance(ServicesAssemblyName,ServicesFactoryType);
                 handle = (AbstractServiceFactory)h.Unwrap();
-                return handle.InitDaoFactory(connectinfo);
+                if (handle.InitDaoFactory(connectinfo)) return true;
+                handle = null;
+                return false;
             }
             else return false;
         }
