@@ -61,8 +61,7 @@ namespace ISevicesLib.Factories
                 {
                     return false;
                 }
-                System.Runtime.Remoting.ObjectHandle h = System.Activator.CreateInstance(ServicesAssemblyName, ServicesFactoryType);
-                handle = (AbstractServiceFactory)h.Unwrap();
+                handle = (AbstractServiceFactory)System.Activator.CreateInstance(ServicesAssemblyName, ServicesFactoryType).Unwrap();
                 if (handle.InitDaoFactory(connectinfo)) return true;
                 handle = null;
                 return false;
@@ -78,8 +77,7 @@ namespace ISevicesLib.Factories
                 {
                     return false;
                 }
-                System.Runtime.Remoting.ObjectHandle h = System.Activator.CreateInstance(ServicesAssemblyName,ServicesFactoryType);
-                handle = (AbstractServiceFactory)h.Unwrap();
+                handle = (AbstractServiceFactory)System.Activator.CreateInstance(ServicesAssemblyName,ServicesFactoryType).Unwrap();
                 if (handle.InitDaoFactory(connectinfo)) return true;
                 handle = null;
                 return false;
@@ -98,8 +96,7 @@ namespace ISevicesLib.Factories
                 {
                     return null;
                 }
-                System.Runtime.Remoting.ObjectHandle h = System.Activator.CreateInstance(ServicesAssemblyName, ServicesFactoryType);
-                handle = (AbstractServiceFactory)h.Unwrap();
+                handle = (AbstractServiceFactory)System.Activator.CreateInstance(ServicesAssemblyName, ServicesFactoryType).Unwrap();
             }
             return handle;
         }
